@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using DNAWallApp.Helpers;
 
+[assembly: Xamarin.Forms.Dependency(typeof(DNAWallApp.Droid.ParameterSaveAndLoad))]
+
 namespace DNAWallApp.Droid
 {
     public class ParameterSaveAndLoad : IParameterSaveAndLoad
