@@ -17,7 +17,7 @@ namespace DNAWallApp.Droid
 
         public void SetUrl(string pServer)
         {
-            webService.Url = "http://" + pServer + "//DNADataService/service.asmx";
+            webService.Url = "https://" + pServer + "//DNADataService/service.asmx";
 			url = webService.Url;
         }
 

@@ -12,7 +12,7 @@ namespace DNADataService
         {
             XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/", tempuri = "http://tempuri.org/";
             var listener = new HttpListener();
-            listener.Prefixes.Add("http://localhost:" + pArgs[0] + "/");
+            listener.Prefixes.Add("https://localhost:" + pArgs[0] + "/");
             listener.Start();
             while (true)
             {
