@@ -28,7 +28,7 @@ namespace DNAWallApp.Droid
 
             try
             {
-                webService.Timeout = (int)(25 * 1000);
+                webService.Timeout = 25 * 1000;
                 webService.CheckServiceAvailable();
             
                 isAvailable = true;
@@ -37,7 +37,7 @@ namespace DNAWallApp.Droid
             {
             }
 
-            webService.Timeout = (int)(480 * 1000);
+            webService.Timeout = 480 * 1000;
 
             return isAvailable;
         }
