@@ -10,16 +10,16 @@ namespace DNAWallApp.Droid
     {
         public void SaveParameters(string pUserName, string pServer)
         {
-            var pathToSave = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "params.txt");
-            File.WriteAllText(pathToSave, pUserName + "|" + pServer);
+            var path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "params.txt");
+            File.WriteAllText(path, pUserName + "|" + pServer);
         }
 
         public string LoadParameters()
         {
-            var pathToSave = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "params.txt");
-            if (File.Exists(pathToSave))
+            var path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "params.txt");
+            if (File.Exists(path))
             {
-                return File.ReadAllText(pathToSave);
+                return File.ReadAllText(path);
             }
             return null;
         }
